@@ -1,0 +1,28 @@
+namespace AppContextState
+{
+    using System;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    internal class AppContextState : AppSettings.AppSettings
+    {
+        public static Func<Form> FindForegroundWindowFactory { get; set; }
+
+        public static Func<Form> FindMainWindowFactory { get; set; }
+
+        public Func<string, DocumentHandle.DocumentHandle> MessageBoxManagerFactory { get; set; }
+
+        public static Form CreateMainWindow()
+        {
+            return FindMainWindowFactory();
+        }
+
+        /// <summary>
+        /// Resources and texts follow the culture the thread formats with.
+        /// </summary>
+        public static void SetThreadCulture()
+        {
+            Thread.CurrentThread.CurrentUICulture = Thread.CurrentThread.CurrentCulture;
+        }
+    }
+}
