@@ -22,7 +22,7 @@ namespace Bootstrap
             AppSettings.AppSettings.RegisterStorage(StringTable.LocalizedText2(), StringTable.LocalizedText3(), false);
             AppSettings.AppSettings.SetSectionName(StringTable.LocalizedText4());
 
-            ((AppSettings.AppSettings)AppContextCommonGeneric<AppContextState.AppContextState>.Default).AutoSaveEnabled = false;
+            AppContextCommonGeneric<AppContextState.AppContextState>.Default.AutoSaveEnabled = false;
 
             // Started last, after product name and storage are configured.
             Diagnostics.Diagnostics.Current.Start();
@@ -32,12 +32,12 @@ namespace Bootstrap
             string reason)
         {
             // Dialogs come from the shared dialog service with no owner window.
-            return DefaultObject<DialogService.DialogService>.Default.AppMessageBoxManager(reason, (IWin32Window)null);
+            return DefaultObject<DialogService.DialogService>.Default.AppMessageBoxManager(reason, null);
         }
 
         protected override Form CreateMainForm()
         {
-            ((AppSettings.AppSettings)AppContextCommonGeneric<AppContextState.AppContextState>.Default).SetApplicationIcon(Resources.app);
+            AppContextCommonGeneric<AppContextState.AppContextState>.Default.SetApplicationIcon(Resources.app);
 
             // App services and thread culture are set up before any view or window factory can
             // run.
@@ -45,9 +45,7 @@ namespace Bootstrap
 
             AppContextState.AppContextState.SetThreadCulture();
 
-            var appContext = AppContextCommonGeneric<AppContextState.AppContextState>.Default;
-
-            appContext.MessageBoxManagerFactory = OnCreateMessageBoxManager;
+            AppContextCommonGeneric<AppContextState.AppContextState>.Default.MessageBoxManagerFactory = OnCreateMessageBoxManager;
             // Factories are only stored here; they build their windows when CreateMainWindow or
             // other callers invoke them.
             AppContextState.AppContextState.FindForegroundWindowFactory = () =>

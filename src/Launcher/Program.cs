@@ -32,8 +32,7 @@ namespace Launcher
                 }
                 catch (Exception ex)
                 {
-                    messageText = StartupResources.GLOB0070_CriticalErrorMessageFormat;
-                    messageText = string.Format(messageText, new object[] { e.Message + StartupResources.GLOB0071_Sep + ex.Message });
+                    messageText = string.Format(StartupResources.GLOB0070_CriticalErrorMessageFormat, e.Message + StartupResources.GLOB0071_Sep + ex.Message);
 
                     captionText = StartupResources.GLOB0072_CriticalError;
                 }
@@ -52,8 +51,7 @@ namespace Launcher
         /// </summary>
         private static void DoMain(string[] args)
         {
-            MainApplication starter = new MainApplication();
-            starter.Run(args);
+            new MainApplication().Run(args);
         }
 
         private static void GetText(Exception ex,
