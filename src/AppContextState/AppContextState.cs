@@ -10,7 +10,7 @@ namespace AppContextState
 
         public static Func<Form> FindMainWindowFactory { get; set; }
 
-        public Func<string, DocumentHandle.DocumentHandle> MessageBoxManagerFactory { get; set; }
+        public Func<string, MessageBoxManager.MessageBoxManager> MessageBoxManagerFactory { get; set; }
 
         public static Form CreateMainWindow()
         {

@@ -28,7 +28,7 @@ namespace Bootstrap
             Diagnostics.Diagnostics.Current.Start();
         }
 
-        private static DocumentHandle.DocumentHandle OnCreateMessageBoxManager(
+        private static MessageBoxManager.MessageBoxManager OnCreateMessageBoxManager(
             string reason)
         {
             // Dialogs come from the shared dialog service with no owner window.

@@ -4,9 +4,9 @@ namespace DialogService
 
     public class DialogService
     {
-        public DocumentHandle.DocumentHandle AppMessageBoxManager(string reason, IWin32Window owner)
+        public MessageBoxManager.MessageBoxManager AppMessageBoxManager(string reason, IWin32Window owner)
         {
-            return new DocumentHandle.DocumentHandle(reason, owner);
+            return new MessageBoxManager.MessageBoxManager(reason, owner);
         }
     }
 }
