@@ -6,15 +6,15 @@ namespace AppContextState
 
     internal class AppContextState : AppSettings.AppSettings
     {
-        public static Func<Form> FindForegroundWindowFactory { get; set; }
+        public static Func<Form> MainViewFactory { get; set; }
 
-        public static Func<Form> FindMainWindowFactory { get; set; }
+        public static Func<Form> MainWindowFactory { get; set; }
 
         public Func<string, MessageBoxManager.MessageBoxManager> MessageBoxManagerFactory { get; set; }
 
         public static Form CreateMainWindow()
         {
-            return FindMainWindowFactory();
+            return MainWindowFactory();
         }
 
         /// <summary>

@@ -48,13 +48,13 @@ namespace Bootstrap
             AppContextCommonGeneric<AppContextState.AppContextState>.Default.MessageBoxManagerFactory = OnCreateMessageBoxManager;
             // Factories are only stored here; they build their windows when CreateMainWindow or
             // other callers invoke them.
-            AppContextState.AppContextState.FindForegroundWindowFactory = () =>
+            AppContextState.AppContextState.MainViewFactory = () =>
             {
                 var wnd = new MainView.MainView();
                 wnd.ViewModel = new MainViewModel.MainViewModel();
                 return wnd;
             };
-            AppContextState.AppContextState.FindMainWindowFactory = () =>
+            AppContextState.AppContextState.MainWindowFactory = () =>
             {
                 // Keeps the created form in a static field as well as returning it.
                 mainForm = DefaultObject<FormFactory.FormFactory>.Default.CreateMainAppForm();

@@ -13,7 +13,7 @@ namespace FormFactory
 
         public Form CreateMainAppForm()
         {
-            Form form = AppContextState.AppContextState.FindForegroundWindowFactory();
+            Form form = AppContextState.AppContextState.MainViewFactory();
             form.Icon = AppContextCommonGeneric<AppContextState.AppContextState>.Default.ApplicationIcon;
             return form;
         }
