@@ -1,13 +1,11 @@
 namespace Localization
 {
-    using System.Runtime.InteropServices;
     using System.Text;
 
     /// <summary>
     /// Holds a UTF-8 byte buffer, transformed once at type load, and hands out its slices as
     /// strings on demand.
     /// </summary>
-    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     internal class StringTable
     {
         internal static byte[] EncodedData;
